@@ -3,7 +3,7 @@ using Zenvodor.XQuestARPG1.Engine.Language;
 
 namespace Zenvodor.XQuestARPG1.Engine.Stats
 {
-    public class EnemyStatsHelper
+    public partial class EnemyStatsHelper
     {
         #region public methods
         /// <summary>

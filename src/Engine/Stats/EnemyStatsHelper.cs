@@ -11,7 +11,7 @@ namespace Zenvodor.XQuestARPG1.Engine.Stats
     /// Its one method is static and it keeps no fields, so every call works only on the ally passed
     /// in.
     /// </summary>
-    public class EnemyStatsHelper
+    public partial class EnemyStatsHelper
     {
         /// <summary>
         /// Fills an ally's movement, equipment effects, health, mana, XP reward, hire cost, attack

@@ -1,0 +1,18 @@
+// Stand-in for Unity's UnityEngine.Vector3: Unity can't run here, so this holds only the members
+// the game's code calls.
+namespace UnityEngine
+{
+    public struct Vector3
+    {
+        public float x;
+        public float y;
+        public float z;
+
+        public Vector3(float x, float y, float z)
+        {
+            this.x = x;
+            this.y = y;
+            this.z = z;
+        }
+    }
+}
