@@ -8,7 +8,7 @@ using UnityEngine;
 namespace Zenvodor.XQuestARPG1.Engine.Stats
 {
     /// <summary>
-    /// Its one method is static and it keeps no fields, so every call works only on the ally passed
+    /// Its methods are static and it keeps no fields, so every call works only on what is passed
     /// in.
     /// </summary>
     public partial class EnemyStatsHelper
