@@ -77,7 +77,7 @@ namespace Zenvodor.XQuestARPG1.Engine.Stats
                     ally.MPMax = 0;
                     // XP depends on level alone and uses the same formula for every type, e.g.
                     // level 7 gives 70.
-                    ally.XPPerKill = Convert.ToInt32((10) * ally.CharLevel);
+                    ally.XPPerKill = 10 * ally.CharLevel;
                     // Hiring costs are set only for default_knight, explicitly 0, and for the six
                     // classes from barbarian1 to dwarf1. From baron_daughter on, HireGoldCost and
                     // HireArcanesCost are not touched. Those types keep whatever values the ally
@@ -125,7 +125,7 @@ namespace Zenvodor.XQuestARPG1.Engine.Stats
                     ally.HPMax = Convert.ToInt32((190f) + ((6f) * (ally.CharLevel - 1)));
 
                     ally.MPMax = 0;
-                    ally.XPPerKill = Convert.ToInt32((10) * ally.CharLevel);
+                    ally.XPPerKill = 10 * ally.CharLevel;
                     ally.HireGoldCost = 25000;
                     ally.HireArcanesCost = 2;
 
@@ -185,7 +185,7 @@ namespace Zenvodor.XQuestARPG1.Engine.Stats
                     allyWeapon.RangedStats.ProjectileStats.ProjectileLifetime = 2.5f;
                     allyWeapon.RangedStats.ProjectileStats.ProjectileSpawnOffset = new Vector3(0.6f, 0.1f, 1f);
 
-                    ally.XPPerKill = Convert.ToInt32((10) * ally.CharLevel);
+                    ally.XPPerKill = 10 * ally.CharLevel;
                     ally.HireGoldCost = 45000;
                     ally.HireArcanesCost = 7;
 
@@ -239,7 +239,7 @@ namespace Zenvodor.XQuestARPG1.Engine.Stats
                     ally.HPMax = Convert.ToInt32((150f) + ((5f) * (ally.CharLevel - 1)));
                     ally.MPMax = 100;
 
-                    ally.XPPerKill = Convert.ToInt32((10) * ally.CharLevel);
+                    ally.XPPerKill = 10 * ally.CharLevel;
                     ally.HireGoldCost = 125000;
                     ally.HireArcanesCost = 15;
 
@@ -297,7 +297,7 @@ namespace Zenvodor.XQuestARPG1.Engine.Stats
                     ally.HPMax = Convert.ToInt32((140f) + ((5f) * (ally.CharLevel - 1)));
 
                     ally.MPMax = 0;
-                    ally.XPPerKill = Convert.ToInt32((10) * ally.CharLevel);
+                    ally.XPPerKill = 10 * ally.CharLevel;
                     ally.HireGoldCost = 105000;
                     ally.HireArcanesCost = 12;
 
@@ -350,7 +350,7 @@ namespace Zenvodor.XQuestARPG1.Engine.Stats
                     allyWeapon.RangedStats.ProjectileStats.ProjectileLifetime = 2.5f;
                     allyWeapon.RangedStats.ProjectileStats.ProjectileSpawnOffset = new Vector3(0, 0.1f, 0);
 
-                    ally.XPPerKill = Convert.ToInt32((10) * ally.CharLevel);
+                    ally.XPPerKill = 10 * ally.CharLevel;
                     ally.HireGoldCost = 70000;
                     ally.HireArcanesCost = 8;
 
@@ -401,7 +401,7 @@ namespace Zenvodor.XQuestARPG1.Engine.Stats
                     ally.HPMax = Convert.ToInt32((200f) + ((7f) * (ally.CharLevel - 1)));
 
                     ally.MPMax = 0;
-                    ally.XPPerKill = Convert.ToInt32((10) * ally.CharLevel);
+                    ally.XPPerKill = 10 * ally.CharLevel;
                     ally.HireGoldCost = 95000;
                     ally.HireArcanesCost = 10;
 
@@ -447,7 +447,7 @@ namespace Zenvodor.XQuestARPG1.Engine.Stats
                     ally.HPMax = Convert.ToInt32((400f) + ((8f) * (ally.CharLevel - 1)));
 
                     ally.MPMax = 0;
-                    ally.XPPerKill = Convert.ToInt32((10) * ally.CharLevel);
+                    ally.XPPerKill = 10 * ally.CharLevel;
 
                     ally.TargetLengths.Add("Attack1", 0.95f);
                     ally.TargetLengths.Add("AttackRange1", 0.95f);
@@ -489,7 +489,7 @@ namespace Zenvodor.XQuestARPG1.Engine.Stats
                     ally.HPMax = Convert.ToInt32((150f) + ((6f) * (ally.CharLevel - 1)));
 
                     ally.MPMax = 0;
-                    ally.XPPerKill = Convert.ToInt32((10) * ally.CharLevel);
+                    ally.XPPerKill = 10 * ally.CharLevel;
 
                     ally.TargetLengths.Add("Attack1", 1f);
                     ally.TargetLengths.Add("AttackRange1", 1f);
@@ -531,7 +531,7 @@ namespace Zenvodor.XQuestARPG1.Engine.Stats
                     ally.HPMax = Convert.ToInt32((250f) + ((6f) * (ally.CharLevel - 1)));
 
                     ally.MPMax = 0;
-                    ally.XPPerKill = Convert.ToInt32((10) * ally.CharLevel);
+                    ally.XPPerKill = 10 * ally.CharLevel;
 
                     ally.TargetLengths.Add("Attack1", 1f);
                     ally.TargetLengths.Add("AttackRange1", 1f);
@@ -573,7 +573,7 @@ namespace Zenvodor.XQuestARPG1.Engine.Stats
                     ally.HPMax = Convert.ToInt32((150f) + ((6f) * (ally.CharLevel - 1)));
 
                     ally.MPMax = 0;
-                    ally.XPPerKill = Convert.ToInt32((10) * ally.CharLevel);
+                    ally.XPPerKill = 10 * ally.CharLevel;
 
                     ally.TargetLengths.Add("Attack1", 1f);
                     ally.TargetLengths.Add("AttackRange1", 1f);
@@ -615,7 +615,7 @@ namespace Zenvodor.XQuestARPG1.Engine.Stats
                     ally.HPMax = Convert.ToInt32((300f) + ((7f) * (ally.CharLevel - 1)));
 
                     ally.MPMax = 0;
-                    ally.XPPerKill = Convert.ToInt32((10) * ally.CharLevel);
+                    ally.XPPerKill = 10 * ally.CharLevel;
 
                     ally.TargetLengths.Add("Attack1", 1f);
                     ally.TargetLengths.Add("AttackRange1", 1f);
@@ -667,7 +667,7 @@ namespace Zenvodor.XQuestARPG1.Engine.Stats
                     allyWeapon.RangedStats.ProjectileStats.ProjectileSpawnOffset = new Vector3(0.5f, 0f, 0f);
 
 
-                    ally.XPPerKill = Convert.ToInt32((10) * ally.CharLevel);
+                    ally.XPPerKill = 10 * ally.CharLevel;
 
                     ally.TargetLengths.Add("Attack1", 1f);
                     ally.TargetLengths.Add("AttackRange1", 1f);
@@ -686,23 +686,23 @@ namespace Zenvodor.XQuestARPG1.Engine.Stats
                     ally.MoveSpeed = 6f;
                     // A multiplier of 0 keeps block, crit and armour at 0 at every level, here and
                     // in evo_fire_demon. Only damage and health scale for the two evo demon types.
-                    allyBody.Effects.BlockPct = Convert.ToInt32((0) * (ally.CharLevel - 1));
+                    allyBody.Effects.BlockPct = 0 * (ally.CharLevel - 1);
 
                     allyWeapon.Suffixes.Add(
                         new EquipmentAffix
                         {
                             Type = XQConsts.EquipmentAffixesTypes.crit_pct,
-                            Value = Convert.ToInt32((0) * (ally.CharLevel - 1))
+                            Value = 0 * (ally.CharLevel - 1)
                         });
 
                     allyWeapon.Effects.DamageMin = allyWeapon.Effects.DamageMax = Convert.ToInt32((15f) + ((2.4f) * (ally.CharLevel - 1)));
                     ally.AttackCooldown = 1.68f;
 
-                    allyBody.Effects.ArmorClass = Convert.ToInt32((0) * (ally.CharLevel - 1));
+                    allyBody.Effects.ArmorClass = 0 * (ally.CharLevel - 1);
                     ally.HPMax = Convert.ToInt32((150f) + ((5f) * (ally.CharLevel - 1)));
 
                     ally.MPMax = 0;
-                    ally.XPPerKill = Convert.ToInt32((10) * ally.CharLevel);
+                    ally.XPPerKill = 10 * ally.CharLevel;
 
                     ally.TargetLengths.Add("Attack1", 1f);
                     ally.TargetLengths.Add("AttackRange1", 1f);
@@ -724,19 +724,19 @@ namespace Zenvodor.XQuestARPG1.Engine.Stats
                     // Movement here is 2, against 6 to 6.5 for every other type. This type attacks
                     // from range 7 with the projectile set below.
                     ally.MoveSpeed = 2f;
-                    allyBody.Effects.BlockPct = Convert.ToInt32((0) * (ally.CharLevel - 1));
+                    allyBody.Effects.BlockPct = 0 * (ally.CharLevel - 1);
 
                     allyWeapon.Suffixes.Add(
                         new EquipmentAffix
                         {
                             Type = XQConsts.EquipmentAffixesTypes.crit_pct,
-                            Value = Convert.ToInt32((0) * (ally.CharLevel - 1))
+                            Value = 0 * (ally.CharLevel - 1)
                         });
 
                     allyWeapon.Effects.DamageMin = allyWeapon.Effects.DamageMax = Convert.ToInt32((10f) + ((2.6f) * (ally.CharLevel - 1)));
                     ally.AttackCooldown = 1.32f;
 
-                    allyBody.Effects.ArmorClass = Convert.ToInt32((0) * (ally.CharLevel - 1));
+                    allyBody.Effects.ArmorClass = 0 * (ally.CharLevel - 1);
                     ally.HPMax = Convert.ToInt32((75f) + ((4f) * (ally.CharLevel - 1)));
                     ally.MPMax = 0;
 
@@ -748,7 +748,7 @@ namespace Zenvodor.XQuestARPG1.Engine.Stats
                     allyWeapon.RangedStats.ProjectileStats.ProjectileLifetime = 2.5f;
                     allyWeapon.RangedStats.ProjectileStats.ProjectileSpawnOffset = new Vector3(0, 0, 0);
 
-                    ally.XPPerKill = Convert.ToInt32((10) * ally.CharLevel);
+                    ally.XPPerKill = 10 * ally.CharLevel;
 
                     ally.TargetLengths.Add("Attack1", 1f);
                     ally.TargetLengths.Add("AttackRange1", 1f);
