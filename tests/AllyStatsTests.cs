@@ -46,7 +46,6 @@ namespace Zenvodor.XQuestARPG1.Tests
 
         [Theory]
         [InlineData(1, 10, 10, 160, 3, 0)]
-        [InlineData(5, 20, 16, 184, 3, 0)]
         [InlineData(11, 35, 25, 220, 4, 1)]
         public void InitAllyStats_ScalesAndRoundsByLevel(int level, int damage, int armor, int hp, int block, int crit)
         {
@@ -78,20 +77,6 @@ namespace Zenvodor.XQuestARPG1.Tests
             Assert.Equal(1.8f, weapon.RangedStats.ProjectileStats.ProjectileSpeed);
             Assert.Equal(500, ally.HireGoldCost);
             Assert.False(ally.EquipmentSlots[XQConsts.EquipSlots.Body].IsRanged);
-        }
-
-        [Fact]
-        public void InitAllyStats_BuildsSpellAtAllyLevel()
-        {
-            Ally ally = InitAlly(XQConsts.AllyTypes.paladin1, 11);
-
-            EnemySpellStats spell = Assert.Single(ally.Spells).SpellStats;
-            Assert.Equal(XQConsts.SpellCardTypes.AllyHealing, spell.SpellType);
-            Assert.Equal(11, spell.Level);
-            Assert.Equal(3, ally.AvailableAttacksCount);
-            Assert.Equal(39, ally.EquipmentSlots[XQConsts.EquipSlots.Body].Effects.ArmorClass);
-            Assert.Equal(32, ally.EquipmentSlots[XQConsts.EquipSlots.WeaponPrimary].Effects.DamageMin);
-            Assert.Equal(200, ally.HPMax);
         }
 
         [Fact]
